@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: only MonoBehaviour.
+namespace UnityEngine { public class MonoBehaviour { } }
