@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 public static class MoPubAndroid
 {
     static HashSet<string> loadedRewardedVideos = new();
-    static void Print(string adUnitId, [CallerMemberName] string call = "") { Console.WriteLine(call + " " + adUnitId); }
+    static void Print(string text, [CallerMemberName] string call = "") { Console.WriteLine(call + " " + text); }
     public static void CreateBanner(string adUnitId) { Print(adUnitId); }
     public static void ShowBanner(string adUnitId, bool shouldShow) { Print(adUnitId + " " + shouldShow); }
     public static void DestroyBanner(string adUnitId) { Print(adUnitId); }
